@@ -190,6 +190,11 @@ namespace RadarDownloadCS
 			this.UpdateRibbonStatus(PanelToShow.About_Panel);
 		}
 
+		private void AboutButton_Click(object sender, System.EventArgs e)
+		{
+			new rdAboutForm(RadarDownload).ShowDialog(this);
+		}
+
 		private void GetTimeTimer_Tick(object sender, System.EventArgs e)
 		{
 			// The 'Z' is a literal marking the UTC line. The local time follows in parentheses.

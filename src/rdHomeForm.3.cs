@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -660,6 +661,27 @@ namespace RadarDownloadCS
                 // was just written to the configuration.
                 ConfigurationProductBox.UpdateList();
             }
+        }
+
+        /// <summary>
+        /// The reverse of GenerateProductString: walks the same eight lists in the same order and
+        /// ticks each product whose character in Products is "1", on the product box of the list
+        /// type, then redraws that box.
+        /// </summary>
+        private void UpdateDownloadListCheckBoxes(ListType lt)
+        {
+            SLProductBox box = (lt == ListType.Live_Products_List) ? ProductsSelectionBox : ConfigurationProductBox;
+            List<SLProductBox.ProductType>[] lists = { box.Products.BaseReflectivity, box.Products.BaseReflectivityLongRange, box.Products.HiResBaseReflectivity, box.Products.BaseVelocity, box.Products.HiResBaseVelocity, box.Products.StormRelativeVelocity, box.Products.Misc1, box.Products.Misc2 };
+            int pos = 0;
+            foreach (List<SLProductBox.ProductType> list in lists)
+            {
+                for (int i = 0; i < list.Count; i++)
+                {
+                    list[i].Download = RadarDownload.Configuration.Products.Substring(pos, 1) == "1";
+                    pos++;
+                }
+            }
+            box.UpdateList();
         }
 
         /// <summary>

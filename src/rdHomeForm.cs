@@ -1,4 +1,3 @@
-using RadarDownloadCS.Classes;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -13,6 +12,48 @@ namespace RadarDownloadCS
 {
     public partial class rdHomeForm : System.Windows.Forms.Form
 	{
+        private Class_RadarDownload RadarDownload;
+        private int idx, idx2;
+        private DateTime downloadStartTime, downloadNextTime;
+        private DataType ActiveDownloadType;
+
+        public rdHomeForm()
+        {
+            InitializeComponent();
+            RadarDownload = new Class_RadarDownload();
+            RadarDownload.Configuration.LoadConfiguration();
+            SetControlValues();
+            UpdateRibbonStatus(PanelToShow.NWS_Level_3_Panel);
+
+            // The program defaults also start the NWS panel: products, state and site, and a
+            // range of BackTime hours before to AheadTime hours after the current UTC time.
+            UpdateDownloadListCheckBoxes(ListType.Live_Products_List);
+            StateBox.SelectedIndex = StateBox.FindStringExact(RadarDownload.Configuration.State);
+            SiteBox.SelectedIndex = SiteBox.FindStringExact(RadarDownload.Configuration.Site);
+            StartDateBox.Value = DateTime.UtcNow.AddHours(-RadarDownload.Configuration.BackTime);
+            StartTimeBox.Value = StartDateBox.Value;
+            StopDateBox.Value = DateTime.UtcNow.AddHours(RadarDownload.Configuration.AheadTime);
+            StopTimeBox.Value = StopDateBox.Value;
+            if (!RadarDownload.Configuration.NO_STARTUP_LIST && File.Exists(RadarDownload.Configuration.StartupList))
+            {
+                LoadSavedFile(RadarDownload.Configuration.StartupList);
+            }
+            try { this.TrayIcon.Icon = new Icon(this.RadarDownload.Configuration.ApplicationDir + "RadarDownload.ico"); }
+            catch (Exception f1) { this.RadarDownload.ErrorLog.ThrowOutError(f1.Message); }
+        }
+
+        protected override void WndProc(ref Message m)
+        {
+            // Let the title strip be used to drag the borderless form
+            if (m.Msg == Class_Titlebar.WM_NCHITTEST)
+            {
+                RadarDownload.Titlebar.MoveTitleBar(this, ref m, new Rectangle(0, 0, this.ClientSize.Width, 19));
+                return;
+            }
+
+            base.WndProc(ref m);
+        }
+
         private void AddButton_Click(System.Object sender, System.EventArgs e)
         {
             if (StateBox.Text == "")
