@@ -30,6 +30,12 @@ namespace RadarDownloadCS
         private ProductsToDownload m_PTD = new ProductsToDownload();
         //Program 
         private string cfgFileName = "DorreViaUtility.cfg";
+        /// <summary>
+        /// The archive folder the constructor computes. The file stays here when the user picks
+        /// another download folder, so its Base Directory line can carry that folder to the next
+        /// start.
+        /// </summary>
+        private string cfgDir = "";
         private bool m_LogOnlyErrors = true;
         /// <summary>
         /// This initial value is replaced in the constructor with the full archive path.
@@ -57,6 +63,7 @@ namespace RadarDownloadCS
             m_baseDir = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
             if (m_baseDir.Substring(m_baseDir.Length - 1, 1) != "\\") { m_baseDir = m_baseDir + "\\"; }
             m_baseDir = m_baseDir + SLBaseSubfolder;
+            cfgDir = m_baseDir;
 
             // The folder is created up front because every settings and listing file is read or
             // written inside it.
@@ -612,11 +619,11 @@ namespace RadarDownloadCS
         public void SaveConfiguration() {
             // When no file exists, defaults are written and then loaded. The load replaces the
             // current in-memory values with those defaults before they are saved.
-            if (!File.Exists(m_baseDir + cfgFileName)) {
+            if (!File.Exists(cfgDir + cfgFileName)) {
                 CreateNewConfigurationFile();
                 LoadConfiguration();
             }
-            StreamWriter sw = new StreamWriter(m_baseDir + cfgFileName);
+            StreamWriter sw = new StreamWriter(cfgDir + cfgFileName);
             // Empty values are saved as these placeholders. LoadConfiguration turns them back into
             // the NO_ flags, so the strings in both places must match exactly.
             if (m_StartupList == "") { m_StartupList = "No_List_Loaded"; }
@@ -644,15 +651,15 @@ namespace RadarDownloadCS
         /// Reads the settings file line by line. A missing file is first recreated with defaults.
         /// </summary>
         public void LoadConfiguration() {
-            if (!File.Exists(m_baseDir + cfgFileName)) { 
+            if (!File.Exists(cfgDir + cfgFileName)) { 
                 CreateNewConfigurationFile();
             }
             string[] objLine;
             string[] delimiter = new string[] { "|" };
             string sTmp = "";
-            // The file is located through the current baseDir, before any Base Directory line
-            // inside it can change that value.
-            StreamReader sr = new StreamReader(m_baseDir + cfgFileName);
+            // The file is always read from the archive folder; a Base Directory line inside it
+            // changes only the download folder.
+            StreamReader sr = new StreamReader(cfgDir + cfgFileName);
             while (!sr.EndOfStream) {
                 sTmp = sr.ReadLine();
                 //Split the read line and save to vars
@@ -673,7 +680,7 @@ namespace RadarDownloadCS
                 }
                 if (objLine[0].ToUpper() == "BASE DIRECTORY") {
                     // From here on, all paths built from baseDir use this value, including the
-                    // next save and the directory listing.
+                    // directory listing and the downloads, but not this file's own folder.
                     m_baseDir = objLine[1].Trim();
                     continue;
                 }
@@ -736,7 +743,7 @@ namespace RadarDownloadCS
         /// that Log Only Errors is written as false while the field starts as true.
         /// </summary>
         public void CreateNewConfigurationFile() {
-            StreamWriter sw = new StreamWriter(m_baseDir + cfgFileName);
+            StreamWriter sw = new StreamWriter(cfgDir + cfgFileName);
             sw.WriteLine("Log Only Errors|false");
             sw.WriteLine("Base Directory|" + m_baseDir);
             sw.WriteLine("Startup List|No_List_Loaded");

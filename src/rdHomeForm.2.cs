@@ -101,6 +101,7 @@ namespace RadarDownloadCS
 			}
 			fileStream.Close();
 			fileStream.Dispose();
+			UnlockInterface();
 			// An empty or fully unreadable file leaves the list empty, and editing, refreshing,
 			// starting and stopping stay unavailable.
 			if (RadarDownloadList.Products.Count > 0)
@@ -370,10 +371,11 @@ namespace RadarDownloadCS
 
 		private void TrayIcon_DoubleClick(object sender, System.EventArgs e)
 		{
-			// Show must come before restoring WindowState, because the form was hidden when it was
-			// minimized.
-			this.Show();
+			// The form was hidden when it was minimized. WindowState is restored and that change let
+			// through before Show, or the form comes back minimized and Resize hides it again.
 			this.WindowState = FormWindowState.Normal;
+			Application.DoEvents();
+			this.Show();
 		}
 
 		/// <summary>

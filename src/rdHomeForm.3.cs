@@ -521,6 +521,7 @@ namespace RadarDownloadCS
                 RadarDownload.Configuration.Products = "";
                 GenerateProductString(true);
                 UpdateDownloadListCheckBoxes(ListType.Configuration_Products_List);
+                RadarDownload.Configuration.SaveConfiguration();
             }
         }
 
@@ -533,11 +534,14 @@ namespace RadarDownloadCS
             UpdateDownloadListCheckBoxes(ListType.Configuration_Products_List);
             DownloadDirBox.Text = RadarDownload.Configuration.baseDir;
             ContinuousDownloadCheck.Checked = RadarDownload.Configuration.ContinuousDownload;
+            ConfigContinuousDownloadCheck.Checked = RadarDownload.Configuration.ContinuousDownload;
             CustomNextDownloadBox.Value = RadarDownload.Configuration.NextDownload;
+            ConfigNextDownloadBox.Value = RadarDownload.Configuration.NextDownload;
             // The two time mode boxes are set to opposite values, matching the one-of-two rule
             // their handlers enforce.
             TimeCheck.Checked = !RadarDownload.Configuration.UnlimitedTime;
             UnlimitedCheck.Checked = RadarDownload.Configuration.UnlimitedTime;
+            ConfigUnlimitedTimeCheck.Checked = RadarDownload.Configuration.UnlimitedTime;
             BackSpanBox.Value = RadarDownload.Configuration.BackTime;
             AheadSpanBox.Value = RadarDownload.Configuration.AheadTime;
             // "No_List_Loaded" marks that no startup list is set; the text box is then shown empty

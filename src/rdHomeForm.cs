@@ -465,8 +465,8 @@ namespace RadarDownloadCS
                     if (!System.IO.Directory.Exists(this.RadarDownload.Configuration.baseDir + radarSite))
                     {
                         // The folder is created with a lowercase name. The existence check uses
-                        // the original case, which matches because Windows paths are
-                        // case-insensitive.
+                        // the original case, so on a case-sensitive file system it misses that
+                        // folder and CreateDirectory leaves the existing one as it is.
                         System.IO.Directory.CreateDirectory(this.RadarDownload.Configuration.baseDir + radarSite.ToLower());
                     }
 
@@ -742,8 +742,8 @@ namespace RadarDownloadCS
             return dPath + fileTime + "." + radarSite.ToLower();
         }
         /// <summary>
-        /// Creates aPath\site\pDir if needed and returns it with a trailing backslash. The folder
-        /// is created with a lowercase site name, but the returned path keeps the site's case.
+        /// Creates aPath\site\pDir if needed and returns it with a trailing backslash, the site in
+        /// lower case both times.
         /// </summary>
         private string GenerateDirectoryStructure(string dPath, string aPath, string radSite, string pDir)
         {
@@ -751,7 +751,7 @@ namespace RadarDownloadCS
             {
                 System.IO.Directory.CreateDirectory(aPath + radSite.ToLower() + "\\" + pDir);
             }
-            dPath = aPath + radSite + "\\" + pDir + "\\";
+            dPath = aPath + radSite.ToLower() + "\\" + pDir + "\\";
             return dPath;
         }
         private string GetFileTimeValue(string TimeString, string oldTimeString)
