@@ -692,6 +692,9 @@ namespace RadarDownloadCS
                             errorCnt = 0;
                         }
                         Application.DoEvents();
+                        // While retrying, idx points at the item before this one: go straight on
+                        // to the retry instead of marking that item complete.
+                        if (errorCnt > 0) continue;
                     } // Try
                 } // If RadarDownloadList.Products(currentIdx).Download = True
 
