@@ -371,11 +371,10 @@ namespace RadarDownloadCS
 
 		private void TrayIcon_DoubleClick(object sender, System.EventArgs e)
 		{
-			// The form was hidden when it was minimized. WindowState is restored and that change let
-			// through before Show, or the form comes back minimized and Resize hides it again.
-			this.WindowState = FormWindowState.Normal;
-			Application.DoEvents();
+			// Show must come before restoring WindowState, because the form was hidden when it was
+			// minimized.
 			this.Show();
+			this.WindowState = FormWindowState.Normal;
 		}
 
 		/// <summary>
@@ -386,6 +385,9 @@ namespace RadarDownloadCS
 		{
 			if (FormWindowState.Minimized == this.WindowState)
 			{
+				// The state goes back to Normal before the form hides, so that a hidden form is
+				// never left minimized and Show brings it back as it was.
+				this.WindowState = FormWindowState.Normal;
 				this.Hide();
 			}
 		}
