@@ -101,6 +101,7 @@ namespace RadarDownloadCS
 			}
 			fileStream.Close();
 			fileStream.Dispose();
+			RadarDownloadList.UpdateList();
 			UnlockInterface();
 			// An empty or fully unreadable file leaves the list empty, and editing, refreshing,
 			// starting and stopping stay unavailable.

@@ -184,6 +184,7 @@ namespace RadarDownloadCS.Tests
 
             Click(f, "RemoveAllButton");
             Call(f, "LoadSavedFile", file);
+            Assert.Equal("1 / 1", Get<Label>(List(f), "RecordPageLabel").Text);
             Assert.Equal(before, List(f).Products.Select(p => p.Download + p.Site + p.SiteDescription + p.Product + p.Start + p.Stop + p.DownloadServer));
         }
 
