@@ -37,6 +37,24 @@ namespace RadarDownloadCS
             // bounds.
             this.ResetControl();
             this.ClickPanel.transparentColor = Color.Transparent;
+            // Mono draws no window see-through, so there the ClickPanel would hide the rows. It is
+            // left hidden, and a click on a row or its labels is handed on to ClickPanel_MouseClick
+            // with the point as the ClickPanel would have seen it.
+            this.ClickPanel.Visible = false;
+            foreach (Control band in this.ListViewPanel.Controls)
+            {
+                HandOnRowClicks(band, band.Top);
+            }
+        }
+
+        private void HandOnRowClicks(Control c, int top)
+        {
+            c.MouseClick += delegate(object sender, MouseEventArgs e) { ClickPanel_MouseClick(sender, new MouseEventArgs(e.Button, e.Clicks, e.X, top + e.Y, e.Delta)); };
+            foreach (Control child in c.Controls)
+            {
+                // The tick boxes keep their own clicks, as they lay outside the ClickPanel.
+                if (!(child is SLCheckBox)) HandOnRowClicks(child, top + child.Top);
+            }
         }
 
         // ******************** PUBLIC PROCEDURES ********************

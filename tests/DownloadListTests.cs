@@ -94,10 +94,15 @@ namespace RadarDownloadCS.Tests
         {
             rdHomeForm f = NewForm();
             AddRows(f, 11);
-            Select(f, 2, 1);
+            Click(Get<Control>(List(f), "NextRecordButton"));
+            Assert.Equal(2, List(f).PageNumber);
+            Label row = Get<Label>(List(f), "SiteLabel2");
+            typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(row, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 3, 3, 0) });
+            Assert.Equal(2, List(f).SelectedBand);
             Click(f, "RemoveButton");
             Assert.Equal(10, List(f).Products.Count);
-            Assert.DoesNotContain("K009 Level 2", Rows(f));
+            Assert.DoesNotContain("K010 Level 2", Rows(f));
             Click(f, "RemoveAllButton");
             Assert.Empty(List(f).Products);
         }
