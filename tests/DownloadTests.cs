@@ -27,7 +27,7 @@ namespace RadarDownloadCS.Tests
             WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + server.Port);
         }
 
-        public new void Dispose()
+        public override void Dispose()
         {
             WebRequest.DefaultWebProxy = oldProxy;
             server.Stop();

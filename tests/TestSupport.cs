@@ -27,7 +27,7 @@ namespace RadarDownloadCS.Tests
             Archive = Path.Combine(DataHome, "DrataTec Radar Archive") + "/";
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             if (openForm != null) openForm.Dispose();
             try { Directory.Delete(DataHome, true); } catch (IOException) { }
