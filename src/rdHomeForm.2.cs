@@ -116,6 +116,7 @@ namespace RadarDownloadCS
 			}
 			else
 			{
+				this.EditProductButton.Enabled = false;
 				this.ManualRefreshButton.Enabled = false;
 				this.StartButton.Enabled = false;
 				this.StopButton.Enabled = false;
