@@ -368,6 +368,8 @@ namespace RadarDownloadCS
 
 		private void exitToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
+			// The icon leaves the tray first: under Mono it cannot be torn down once the program exits.
+			this.TrayIcon.Visible = false;
 			Application.Exit();
 		}
 
@@ -401,6 +403,8 @@ namespace RadarDownloadCS
 
 		private void CloseLabel_Click(object sender, System.EventArgs e)
 		{
+			// The icon leaves the tray first: under Mono it cannot be torn down once the program exits.
+			this.TrayIcon.Visible = false;
 			Application.Exit();
 		}
 

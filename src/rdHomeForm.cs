@@ -240,6 +240,10 @@ namespace RadarDownloadCS
                 this.RadarDownloadList.ResetProductDownloadLists(false);
                 this.DownloadTimesLabel.Text = "Last Start: " + DateTime.Now.ToString("hh:mm:ss tt");
                 LockInterface(true);
+                // The run goes on inside this button's Click, and Mono keeps the mouse captured by
+                // a disabled button, so without this every click (Stop too) would go to it.
+                this.StartButton.Capture = false;
+                this.ManualRefreshButton.Capture = false;
                 try
                 {
                     DownloadFiles();

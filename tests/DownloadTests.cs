@@ -100,6 +100,39 @@ namespace RadarDownloadCS.Tests
         }
 
         [Fact]
+        public void StopDuringARunFromTheStartButtonEndsIt()
+        {
+            for (int m = 10; m < 40; m++)
+            {
+                Serve(IemDir, "KTLX_20130520_19" + m, DateTime.UtcNow);
+            }
+            rdHomeForm f = NewForm();
+            Queue(f, "KTLX", "Level 2", "--", 2);
+            Queue(f, "KINX", "Level 2", "--", 2);
+            Control start = Get<Control>(f, "StartButton");
+            // As a mouse press on Start leaves it.
+            start.Capture = true;
+            bool stillCaptured = true;
+            Timer stopper = new Timer { Interval = 1 };
+            stopper.Tick += (s, e) =>
+            {
+                if (Names(Archive + "ktlx/Level2").Length == 0) return;
+                stopper.Stop();
+                stillCaptured = start.Capture;
+                Click(f, "StopButton");
+            };
+            stopper.Start();
+            Click(start);
+            stopper.Dispose();
+
+            Assert.False(stillCaptured);
+            Assert.DoesNotContain("KINX/dir.list", File.ReadAllText(Archive + "SLArchiveErrorlog.txt"));
+            Assert.InRange(Names(Archive + "ktlx/Level2").Length, 1, 29);
+            Assert.True(start.Enabled);
+            Assert.True(Get<Control>(f, "AddButton").Enabled);
+        }
+
+        [Fact]
         public void ContinuousDownloadSchedulesTheNextRun()
         {
             Serve(IemDir, "KTLX_20130520_1956", DateTime.UtcNow);
