@@ -113,11 +113,12 @@ namespace RadarDownloadCS
         }
 
         /// <summary>
-        /// Scans the saved directory listing and queues every listed file whose local copy does not
-        /// exist yet. It reads and writes tmpDSPL, the last item built by
-        /// AddProductDownloadListItem.
+        /// Scans the saved directory listing and queues every listed file in range whose local copy
+        /// does not exist yet, each as its own item. The files are fetched from the
+        /// listed folder of the active site.
         /// </summary>
         private void ParseDirectoryList(ListValues pList) {
+            URL = RadarDownload.GetProductInformation.GetURL(RadarDownload.GetProductInformation.prodDir, m_Site, 0);
             StreamReader sr = new StreamReader(RadarDownload.Configuration.baseDir + dirDumpFile);
             string[] objLine;
             // Each line is split on "<", so piece 2 holds the link tag and piece 3 the text after
@@ -131,6 +132,7 @@ namespace RadarDownloadCS
                 // Only link lines qualify: the third piece must be longer than 12 characters and
                 // start with a href="sn.0, compared case-insensitively.
                 if (objLine.Count() > 2 && objLine[2].Length > 12 && objLine[2].Substring(0, 12).ToLower() == "a href=\"sn.0") {
+                    tmpDSPL = new ProductValues();
                     //***Datetime Check***
                     if (pList.Stop == "--") { pList.Stop = "12/31/2999 23:59"; }
                     // Start and stop are parsed with the current culture's date format, so the
@@ -144,7 +146,8 @@ namespace RadarDownloadCS
                         }
                     }
                     //***Add Missing Files***
-                    if (!File.Exists(tmpDSPL.localFile)) {
+                    // A file out of range has no local name and is not queued.
+                    if (tmpDSPL.localFile != null && !File.Exists(tmpDSPL.localFile)) {
                         tmpDSPL.isChecked = true;
                         // The remote name is the 7 characters starting at offset 17 of the link
                         // tag, which is the text right after a href="sn.0 plus five more.
@@ -177,6 +180,7 @@ namespace RadarDownloadCS
                     
                 }
             } catch (Exception e) {
+                if (wc != null) { wc.Dispose(); }
                 pv.Status = "ERROR!";
                 pv.TextColor = COLOR_ERROR;
                 RadarDownload.ErrorLog.WriteErrorMessage(e.Message + "\n" + e.StackTrace);

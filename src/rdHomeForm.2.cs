@@ -22,9 +22,10 @@ namespace RadarDownloadCS
 					// Each product becomes one line of seven "|"-separated fields in this exact
 					// order. LoadSavedFile reads them back by position (0 to 6), so both methods
 					// must change together, and no field may contain a "|".
-					StreamWriter fileStream = new StreamWriter(SaveProductListDialog.FileName);
+					StreamWriter fileStream = null;
 					try
 					{
+						fileStream = new StreamWriter(SaveProductListDialog.FileName);
 						for (int i = 0; i < RadarDownloadList.Products.Count; i++)
 						{
 							// Download is a bool, so it is written as "True" or "False", which
@@ -42,15 +43,18 @@ namespace RadarDownloadCS
 					}
 					catch (Exception ex)
 					{
-					// A write error ends the loop, but the lines already written stay in the file
-					// when it is closed below.
+					// A file that cannot be opened, or a write error that ends the loop, is
+					// reported here; lines already written stay in the file when it is closed below.
 					MessageBox.Show("There was an error with the file write...\n" + ex.Message, "DrataTec Radar Archive", MessageBoxButtons.OK, MessageBoxIcon.Error);
 						RadarDownload.ErrorLog.WriteErrorMessage(ex.Message + "\n" + ex.StackTrace);
 					}
 					// Close runs after the catch, so the writer is released on both success and
 					// failure.
-					fileStream.Close();
-					fileStream.Dispose();
+					if (fileStream != null)
+					{
+						fileStream.Close();
+						fileStream.Dispose();
+					}
 				}
 				this.SaveFileButton.Enabled = true;
 			}
@@ -434,7 +438,7 @@ namespace RadarDownloadCS
 			else if(this.StateBox.Text == "Arizona")
 			{
 				SiteBox.Items.Add("Flagstaff (KFSX)");
-				SiteBox.Items.Add("Phoenix (PIWA)");
+				SiteBox.Items.Add("Phoenix (KIWA)");
 				SiteBox.Items.Add("Tucson (KEMX)");
 				SiteBox.Items.Add("Yuma (KYUX)");
 			}

@@ -172,7 +172,7 @@ namespace RadarDownloadCS
             if (ConfigStateBox.Text == "Arizona")
             {
                 ConfigSiteBox.Items.Add("Flagstaff (KFSX)");
-                ConfigSiteBox.Items.Add("Phoenix (PIWA)");
+                ConfigSiteBox.Items.Add("Phoenix (KIWA)");
                 ConfigSiteBox.Items.Add("Tucson (KEMX)");
                 ConfigSiteBox.Items.Add("Yuma (KYUX)");
                 return;

@@ -404,7 +404,7 @@ namespace RadarDownloadCS
             string[] reftn = { " " };
             System.Net.WebClient client;
             System.Net.WebClient client2;
-            System.IO.StreamReader file;
+            System.IO.StreamReader file = null;
             string currentLine = "";
             string LineData = "";
             string start = "";
@@ -439,8 +439,8 @@ namespace RadarDownloadCS
                     }
                 }
                 // Each page shows 9 items, so the visible page advances when idx reaches 9, 18 and
-                // so on.
-                if (idx > 0 & idx % 9 == 0)
+                // so on, but not again when an item's listing is retried.
+                if (idx > 0 & idx % 9 == 0 & errorCnt == 0)
                 {
                     this.RadarDownloadList.PageNumber++;
                 }
@@ -626,6 +626,8 @@ namespace RadarDownloadCS
                         this.RadarDownloadList.UpdateDownloadingItem(idx, true, "Downloading...", "0.0%", 0, "0 / " + this.RadarDownloadList.Products[idx].FilesToDownload.Count + " - (" + GetSizeString(0) + " / " + GetSizeString(0) + ")");
                         file.Close();
                         file.Dispose();
+                        // The listing was read: the next failure starts a new count.
+                        errorCnt = 0;
                         Application.DoEvents();
 
                         // for each file in the list of files within the current product list
@@ -655,6 +657,7 @@ namespace RadarDownloadCS
                                     Application.DoEvents();
                                     client2.DownloadFile(remoteURL + this.RadarDownloadList.Products[idx].FilesToDownload[k].RemoteFilename, this.RadarDownloadList.Products[idx].FilesToDownload[k].LocalFilename);
                                     client2.Dispose();
+                                    errorCnt = 0;
 
                                     fInfo = new System.IO.FileInfo(this.RadarDownloadList.Products[idx].FilesToDownload[k].LocalFilename);
                                     sz = sz + Convert.ToDouble(fInfo.Length);
@@ -671,8 +674,10 @@ namespace RadarDownloadCS
                                 {
                                     client2.Dispose();
                                     // Stepping k back makes the loop retry the same file after a
-                                    // failure. The retry has no limit.
-                                    k -= 1;
+                                    // failure. As for a listing, the fifth failure in a row skips
+                                    // the file instead.
+                                    errorCnt++;
+                                    if (errorCnt < 5) k -= 1; else errorCnt = 0;
                                     this.RadarDownload.ErrorLog.WriteErrorMessage(ex.Message + "\n" + ex.StackTrace);
                                 } // Try
                             } // if FilesToDownload[k].Download = True
@@ -682,18 +687,23 @@ namespace RadarDownloadCS
                     catch (Exception ex)
                     {
                         client.Dispose();
+                        // The listing is closed, so the retry can write it again.
+                        if (file != null) file.Dispose();
                         // A failure while listing or reading retries the same item.
                         idx -= 1;
                         errorCnt++;
                         this.CurrentFileLabel.Text = "Error!  " + ex.Message;
                         this.RadarDownload.ErrorLog.WriteErrorMessage(ex.Message + "\n" + ex.StackTrace);
-                        // After 5 failures the item is skipped instead of retried, and the counter
-                        // starts over for the next one.
+                        // After 5 failures the item is skipped instead of retried and marked as an
+                        // error, and the counter starts over for the next one.
                         if (errorCnt >= 5)
                         {
                             this.RadarDownload.ErrorLog.WriteErrorMessage("Too many errors.  Aborted Download");
                             idx += 1;
                             errorCnt = 0;
+                            if (idx == 9999999 && idx2 == 9999999) break;
+                            this.RadarDownloadList.UpdateDownloadingItem(idx, false, "Error!", "0.0%", 0, "0 / " + this.RadarDownloadList.Products[idx].FilesToDownload.Count + " - (" + GetSizeString(0) + " / " + GetSizeString(0) + ")");
+                            continue;
                         }
                         Application.DoEvents();
                         // While retrying, idx points at the item before this one: go straight on

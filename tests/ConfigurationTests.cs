@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -59,7 +60,8 @@ namespace RadarDownloadCS.Tests
             Get<NumericUpDown>(f, "ConfigNextDownloadBox").Value = 30;
             Get<CheckBox>(f, "ConfigTimeRangeCheck").Checked = true;
             Get<NumericUpDown>(f, "BackSpanBox").Value = 9;
-            Get<ComboBox>(f, "ConfigStateBox").SelectedItem = "Utah";
+            Get<ComboBox>(f, "ConfigStateBox").SelectedItem = "Arizona";
+            Assert.Contains("Phoenix (KIWA)", Get<ComboBox>(f, "ConfigSiteBox").Items.Cast<string>());
             Get<SLProductBox>(f, "ConfigurationProductBox").Products.Misc1[3].Download = false;
             Get<TextBox>(f, "StartListText").Text = "";
             Click(f, "ButtonCancel");

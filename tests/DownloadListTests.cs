@@ -66,6 +66,13 @@ namespace RadarDownloadCS.Tests
             Assert.Equal(new DateTime(2013, 5, 20, 19, 0, 0), list.Products[0].Start);
             Assert.Equal("05/20/2013 21:30", list.Products[0].Stop);
             Assert.True(Get<Control>(f, "StartButton").Enabled);
+
+            // Phoenix is a station of the lower states: its code starts with K.
+            Get<ComboBox>(f, "StateBox").SelectedItem = "Arizona";
+            ComboBox sites = Get<ComboBox>(f, "SiteBox");
+            sites.SelectedIndex = sites.FindString("Phoenix");
+            Click(f, "AddButton");
+            Assert.Equal("KIWA", list.Products[2].Site);
         }
 
         [Fact]
@@ -183,7 +190,7 @@ namespace RadarDownloadCS.Tests
             string[] before = List(f).Products.Select(p => p.Download + p.Site + p.SiteDescription + p.Product + p.Start + p.Stop + p.DownloadServer).ToArray();
 
             Get<SaveFileDialog>(f, "SaveProductListDialog").FileName = file;
-            PressSaveOnTheFileDialog();
+            PressOnTheNextDialogs("Save");
             Click(f, "SaveFileButton");
             Assert.Equal(2, File.ReadAllLines(file).Length);
 
@@ -191,24 +198,32 @@ namespace RadarDownloadCS.Tests
             Call(f, "LoadSavedFile", file);
             Assert.Equal("1 / 1", Get<Label>(List(f), "RecordPageLabel").Text);
             Assert.Equal(before, List(f).Products.Select(p => p.Download + p.Site + p.SiteDescription + p.Product + p.Start + p.Stop + p.DownloadServer));
+
+            // A list file that cannot be opened is reported, and Save stays available.
+            File.WriteAllText(DataHome + "/blocker", "");
+            Get<SaveFileDialog>(f, "SaveProductListDialog").FileName = DataHome + "/blocker/saved.txt";
+            PressOnTheNextDialogs("Save", "OK");
+            Click(f, "SaveFileButton");
+            Assert.True(Get<Control>(f, "SaveFileButton").Enabled);
         }
 
         /// <summary>
-        /// Presses Save on the next file dialog, which shows the preset file name, from a timer
-        /// that ticks inside the dialog's loop.
+        /// Presses the named buttons in turn on the dialogs that open next (the file dialog shows
+        /// the preset file name), from a timer that ticks inside each dialog's loop.
         /// </summary>
-        private static void PressSaveOnTheFileDialog()
+        private static void PressOnTheNextDialogs(params string[] buttons)
         {
+            int next = 0;
             Timer t = new Timer();
             t.Interval = 300;
             t.Tick += delegate
             {
                 foreach (Form open in Application.OpenForms)
                 {
-                    Button save = open.Modal ? open.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Save") : null;
-                    if (save == null) continue;
-                    t.Stop();
-                    save.PerformClick();
+                    Button press = open.Modal ? open.Controls.OfType<Button>().FirstOrDefault(b => b.Text == buttons[next]) : null;
+                    if (press == null) continue;
+                    if (++next == buttons.Length) t.Stop();
+                    press.PerformClick();
                     return;
                 }
             };

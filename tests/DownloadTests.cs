@@ -84,18 +84,29 @@ namespace RadarDownloadCS.Tests
         }
 
         [Fact]
-        public void AListingThatFailsIsTriedFiveTimesAndTheRunGoesOn()
+        public void AListingOrAFileThatFailsIsTriedFiveTimesAndTheRunGoesOn()
         {
             Serve(IemDir, "KTLX_20130520_1956", DateTime.UtcNow);
+            Serve(IemDir, "KTLX_20130520_2001", DateTime.UtcNow);
+            // A folder stands where the 20:01 file would be saved: every try to save it fails.
+            Directory.CreateDirectory(Archive + "ktlx/Level2/201305202001.ktlx");
             rdHomeForm f = NewForm();
             // Nothing is served for KINX: its listing fails.
             Queue(f, "KINX", "Level 2", "--", 2);
             Queue(f, "KTLX", "Level 2", "--", 2);
+            bool stopped = false;
+            Timer watchdog = new Timer { Interval = 10000 };
+            watchdog.Tick += (s, e) => { watchdog.Stop(); stopped = true; Click(f, "StopButton"); };
+            watchdog.Start();
             Click(f, "StartButton");
+            watchdog.Dispose();
 
+            Assert.False(stopped);
             string log = File.ReadAllText(Archive + "SLArchiveErrorlog.txt");
             Assert.Equal(5, log.Split(new[] { "KINX/dir.list" }, StringSplitOptions.None).Length - 1);
             Assert.Contains("Too many errors.  Aborted Download", log);
+            Assert.Equal("Error!", List(f).Products[0].Status);
+            Assert.Equal("Complete!", List(f).Products[1].Status);
             Assert.Equal(new[] { "201305201956.ktlx" }, Names(Archive + "ktlx/Level2"));
         }
 
