@@ -1285,7 +1285,7 @@ namespace RadarDownloadCS
     {
       PageNumber = PageNumber + 1;
 
-      if (PageNumber > GetTotalPages()) PageNumber = GetTotalPages();
+      if (PageNumber > GetTotalPages() - 1) PageNumber = GetTotalPages() - 1;
 
       RecordPageLabel.Text = (PageNumber + 1).ToString() + " / " + GetTotalPages().ToString();
 

@@ -632,7 +632,7 @@ namespace RadarDownloadCS
                     // band runs from -0.1 to 54.9 and the right band starts at 54.9. A width of
                     // 113 gets the same split as 112.
                     e.Graphics.FillRectangle(new System.Drawing.Drawing2D.LinearGradientBrush(new RectangleF(-0.1f, 0, Convert.ToSingle(this.Width / 2) - 1, this.Height - 1), gradient1Color, gradient2Color, LinearGradientMode.Horizontal), new RectangleF(-0.1f, 0, Convert.ToSingle(this.Width / 2) - 1, this.Height - 1));
-                    e.Graphics.FillRectangle(new System.Drawing.Drawing2D.LinearGradientBrush(new RectangleF(Convert.ToSingle(this.Width / 2) - 1.1f, 0, Convert.ToSingle(this.Width / 2) - 1, this.Height - 1), gradient2Color, gradient1Color, LinearGradientMode.Horizontal), new RectangleF(Convert.ToSingle(this.Width / 2) - 1.1f, 0, Convert.ToSingle(this.Width / 2) - 1, this.Height - 1));
+                    e.Graphics.FillRectangle(new System.Drawing.Drawing2D.LinearGradientBrush(new RectangleF(Convert.ToSingle(this.Width / 2) - 1.1f, 0, this.Width - Convert.ToSingle(this.Width / 2) + 0.1f, this.Height - 1), gradient2Color, gradient1Color, LinearGradientMode.Horizontal), new RectangleF(Convert.ToSingle(this.Width / 2) - 1.1f, 0, this.Width - Convert.ToSingle(this.Width / 2) + 0.1f, this.Height - 1));
                 }
                 else if (m_ButtonBack == BackStyle.Gradient_Vertical_Middle)
                 {
@@ -673,13 +673,18 @@ namespace RadarDownloadCS
                     // the matching dimension must be at least 4. Otherwise the brush rectangle
                     // collapses to zero.
                     e.Graphics.FillPath(new System.Drawing.Drawing2D.LinearGradientBrush(new RectangleF(-0.1f, 0, Convert.ToSingle(this.Width / 2) - 1, this.Height - 1), gradient1Color, gradient2Color, LinearGradientMode.Horizontal), roundRect);
+                    // The second band is clipped to its own half, so it leaves the first in place.
+                    e.Graphics.SetClip(new RectangleF(Convert.ToSingle(this.Width / 2) - 1.1f, 0, this.Width, this.Height));
                     e.Graphics.FillPath(new System.Drawing.Drawing2D.LinearGradientBrush(new RectangleF(Convert.ToSingle(this.Width / 2) - 1.1f, 0, Convert.ToSingle(this.Width / 2) - 1, this.Height - 1), gradient2Color, gradient1Color, LinearGradientMode.Horizontal), roundRect);
+                    e.Graphics.ResetClip();
                     e.Graphics.DrawPath(new Pen(borderColor, Convert.ToSingle(borderWidth)), roundRect);
                 }
                 else if (m_ButtonBack == BackStyle.Gradient_Vertical_Middle)
                 {
                     e.Graphics.FillPath(new System.Drawing.Drawing2D.LinearGradientBrush(new RectangleF(0, -0.1f, this.Width - 1, Convert.ToSingle(this.Height / 2) - 1), gradient1Color, gradient2Color, LinearGradientMode.Vertical), roundRect);
+                    e.Graphics.SetClip(new RectangleF(0, Convert.ToSingle(this.Height / 2) - 1.1f, this.Width, this.Height));
                     e.Graphics.FillPath(new System.Drawing.Drawing2D.LinearGradientBrush(new RectangleF(0, Convert.ToSingle(this.Height / 2) - 1.1f, this.Width - 1, Convert.ToSingle(this.Height / 2) - 1), gradient2Color, gradient1Color, LinearGradientMode.Vertical), roundRect);
+                    e.Graphics.ResetClip();
                     e.Graphics.DrawPath(new Pen(borderColor, Convert.ToSingle(borderWidth)), roundRect);
                 }
             }

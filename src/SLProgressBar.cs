@@ -266,7 +266,7 @@ namespace RadarDownloadCS
 				// Paint the option backstyle
 				if (m_ButtonBack == BackStyle.SolidColor)		// Solid Color Fill Style
 				{
-					e.Graphics.FillRectangle(new SolidBrush(BackColor), new Rectangle(0, 0, CoverInt - 1, this.Height - 1));
+					e.Graphics.FillRectangle(new SolidBrush(solidColor), new Rectangle(0, 0, CoverInt - 1, this.Height - 1));
 				}
 				else if (m_ButtonBack == BackStyle.Gradient_Horizontal)
 				{
@@ -276,6 +276,7 @@ namespace RadarDownloadCS
 					// BackColor.
 					e.Graphics.FillRectangle(new SolidBrush(BackColor), new Rectangle(CoverInt, 0, this.Width - CoverInt - 1, this.Height));
 				}
+				e.Graphics.DrawString(m_ProgressText, this.Font, new SolidBrush(textColor), new Rectangle(0, 0, this.Width - 1, this.Height - 1), _strFormat);
 			}
 			else if (m_ButtonBorder == BorderType.Rectangle) // Rectangle Border Style
 			{
@@ -311,21 +312,26 @@ namespace RadarDownloadCS
 			else if (m_ButtonBorder == BorderType.RoundedRect)
 			{
 				// Paint the option backstyle
+				// The part of the path past the cover is painted over through a clip, which also
+				// holds at full progress.
 				if (m_ButtonBack == BackStyle.SolidColor)		// Solid Color Fill Style
 				{
 					e.Graphics.FillPath(new SolidBrush(solidColor), buttonPath);
-					e.Graphics.FillPath(new LinearGradientBrush(new Rectangle(CoverInt, 0, this.Width - CoverInt - 1, this.Height - 1), coverColor, coverColor, LinearGradientMode.Horizontal), buttonPath);
+					e.Graphics.SetClip(new Rectangle(CoverInt, 0, this.Width - CoverInt, this.Height));
+					e.Graphics.FillPath(new SolidBrush(coverColor), buttonPath);
 				}
 				else if (m_ButtonBack == BackStyle.Gradient_Horizontal)
 				{
 					e.Graphics.FillPath(new LinearGradientBrush(new Rectangle(0, 0, this.Width - 1, this.Height - 1), gradient1Color, gradient2Color, LinearGradientMode.Horizontal), buttonPath);
-					e.Graphics.FillPath(new LinearGradientBrush(new Rectangle(CoverInt, 0, this.Width - CoverInt - 1, this.Height - 1), this.BackColor, this.BackColor, LinearGradientMode.Horizontal), buttonPath);
+					e.Graphics.SetClip(new Rectangle(CoverInt, 0, this.Width - CoverInt, this.Height));
+					e.Graphics.FillPath(new SolidBrush(this.BackColor), buttonPath);
 				}
+				e.Graphics.ResetClip();
 
 				// The pen is centred on the path, so with widths above 1, half the stroke falls
 				// outside the path and is clipped at the control edges.
 				e.Graphics.DrawPath(new Pen(borderColor, borderWidth), buttonPath);
-				e.Graphics.DrawString(CoverInt.ToString(), this.Font, new SolidBrush(m_nsTextColor), new Rectangle(0, 0, this.Width - 1, this.Height - 1), _strFormat);
+				e.Graphics.DrawString(m_ProgressText, this.Font, new SolidBrush(textColor), new Rectangle(0, 0, this.Width - 1, this.Height - 1), _strFormat);
 			}
 
 			// The path and format are created on every paint, so they are released here.
