@@ -311,9 +311,9 @@ namespace RadarDownloadCS
 			}
 			else if (m_ButtonBorder == BorderType.RoundedRect)
 			{
-				// Paint the option backstyle
 				// The part of the path past the cover is painted over through a clip, which also
 				// holds at full progress.
+				// Paint the option backstyle
 				if (m_ButtonBack == BackStyle.SolidColor)		// Solid Color Fill Style
 				{
 					e.Graphics.FillPath(new SolidBrush(solidColor), buttonPath);
