@@ -30,22 +30,22 @@ namespace RadarDownloadCS
         /// </summary>
         private void InitializeComponent()
         {
-            this.label1 = new System.Windows.Forms.Label();
+            this.VersionLabel = new System.Windows.Forms.Label();
             this.BuildDateLabel = new System.Windows.Forms.Label();
             this.CopyrightLabel = new System.Windows.Forms.Label();
             this.ButtonOK = new SLNavigateButton();
             this.SuspendLayout();
             // 
-            // label1
+            // VersionLabel
             // 
-            this.label1.BackColor = System.Drawing.Color.Transparent;
-            this.label1.Font = new System.Drawing.Font("Trebuchet MS", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(12, 45);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(363, 17);
-            this.label1.TabIndex = 0;
-            this.label1.Text = "Version 2.0.0";
-            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.VersionLabel.BackColor = System.Drawing.Color.Transparent;
+            this.VersionLabel.Font = new System.Drawing.Font("Trebuchet MS", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.VersionLabel.Location = new System.Drawing.Point(12, 45);
+            this.VersionLabel.Name = "VersionLabel";
+            this.VersionLabel.Size = new System.Drawing.Size(363, 17);
+            this.VersionLabel.TabIndex = 0;
+            this.VersionLabel.Text = "Version 2.0.0";
+            this.VersionLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // BuildDateLabel
             // 
@@ -118,7 +118,7 @@ namespace RadarDownloadCS
             this.Controls.Add(this.ButtonOK);
             this.Controls.Add(this.CopyrightLabel);
             this.Controls.Add(this.BuildDateLabel);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.VersionLabel);
             this.DoubleBuffered = true;
             this.Font = new System.Drawing.Font("Trebuchet MS", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
@@ -136,7 +136,7 @@ namespace RadarDownloadCS
 
         #endregion
 
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label VersionLabel;
         private System.Windows.Forms.Label BuildDateLabel;
         private System.Windows.Forms.Label CopyrightLabel;
         private SLNavigateButton ButtonOK;

@@ -710,11 +710,11 @@ namespace RadarDownloadCS
         {
             if (BackSpanBox.Value == 1)
             {
-                SpanLabel1.Text = "hour";
+                BackSpanLabel.Text = "hour";
             }
             else
             {
-                SpanLabel1.Text = "hours";
+                BackSpanLabel.Text = "hours";
             }
         }
 
@@ -722,11 +722,11 @@ namespace RadarDownloadCS
         {
             if (AheadSpanBox.Value == 1)
             {
-                SpanLabel2.Text = "hour";
+                AheadSpanLabel.Text = "hour";
             }
             else
             {
-                SpanLabel2.Text = "hours";
+                AheadSpanLabel.Text = "hours";
             }
         }
 

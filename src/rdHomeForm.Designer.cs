@@ -52,11 +52,11 @@ namespace RadarDownloadCS
             this.ConfigUnlimitedTimeCheck = new System.Windows.Forms.CheckBox();
             this.BackCaptionLabel = new System.Windows.Forms.Label();
             this.BackSpanBox = new System.Windows.Forms.NumericUpDown();
-            this.SpanLabel1 = new System.Windows.Forms.Label();
+            this.BackSpanLabel = new System.Windows.Forms.Label();
             this.BackAgoCaptionLabel = new System.Windows.Forms.Label();
             this.AheadCaptionLabel = new System.Windows.Forms.Label();
             this.AheadSpanBox = new System.Windows.Forms.NumericUpDown();
-            this.SpanLabel2 = new System.Windows.Forms.Label();
+            this.AheadSpanLabel = new System.Windows.Forms.Label();
             this.AheadLaterCaptionLabel = new System.Windows.Forms.Label();
             this.ConfigStateCaptionLabel = new System.Windows.Forms.Label();
             this.ConfigStateBox = new System.Windows.Forms.ComboBox();
@@ -491,11 +491,11 @@ namespace RadarDownloadCS
             this.ConfigurationPanel.Controls.Add(this.ConfigStateBox);
             this.ConfigurationPanel.Controls.Add(this.ConfigStateCaptionLabel);
             this.ConfigurationPanel.Controls.Add(this.AheadLaterCaptionLabel);
-            this.ConfigurationPanel.Controls.Add(this.SpanLabel2);
+            this.ConfigurationPanel.Controls.Add(this.AheadSpanLabel);
             this.ConfigurationPanel.Controls.Add(this.AheadSpanBox);
             this.ConfigurationPanel.Controls.Add(this.AheadCaptionLabel);
             this.ConfigurationPanel.Controls.Add(this.BackAgoCaptionLabel);
-            this.ConfigurationPanel.Controls.Add(this.SpanLabel1);
+            this.ConfigurationPanel.Controls.Add(this.BackSpanLabel);
             this.ConfigurationPanel.Controls.Add(this.BackSpanBox);
             this.ConfigurationPanel.Controls.Add(this.BackCaptionLabel);
             this.ConfigurationPanel.Controls.Add(this.ConfigUnlimitedTimeCheck);
@@ -640,15 +640,15 @@ namespace RadarDownloadCS
             0});
             this.BackSpanBox.ValueChanged += new System.EventHandler(this.BackSpanBox_ValueChanged);
             // 
-            // SpanLabel1
+            // BackSpanLabel
             // 
-            this.SpanLabel1.BackColor = System.Drawing.Color.Transparent;
-            this.SpanLabel1.ForeColor = System.Drawing.Color.White;
-            this.SpanLabel1.Location = new System.Drawing.Point(135, 98);
-            this.SpanLabel1.Name = "SpanLabel1";
-            this.SpanLabel1.Size = new System.Drawing.Size(40, 18);
-            this.SpanLabel1.TabIndex = 36;
-            this.SpanLabel1.Text = "hour";
+            this.BackSpanLabel.BackColor = System.Drawing.Color.Transparent;
+            this.BackSpanLabel.ForeColor = System.Drawing.Color.White;
+            this.BackSpanLabel.Location = new System.Drawing.Point(135, 98);
+            this.BackSpanLabel.Name = "BackSpanLabel";
+            this.BackSpanLabel.Size = new System.Drawing.Size(40, 18);
+            this.BackSpanLabel.TabIndex = 36;
+            this.BackSpanLabel.Text = "hour";
             // 
             // BackAgoCaptionLabel
             // 
@@ -688,15 +688,15 @@ namespace RadarDownloadCS
             0});
             this.AheadSpanBox.ValueChanged += new System.EventHandler(this.AheadSpanBox_ValueChanged);
             // 
-            // SpanLabel2
+            // AheadSpanLabel
             // 
-            this.SpanLabel2.BackColor = System.Drawing.Color.Transparent;
-            this.SpanLabel2.ForeColor = System.Drawing.Color.White;
-            this.SpanLabel2.Location = new System.Drawing.Point(135, 126);
-            this.SpanLabel2.Name = "SpanLabel2";
-            this.SpanLabel2.Size = new System.Drawing.Size(40, 18);
-            this.SpanLabel2.TabIndex = 40;
-            this.SpanLabel2.Text = "hour";
+            this.AheadSpanLabel.BackColor = System.Drawing.Color.Transparent;
+            this.AheadSpanLabel.ForeColor = System.Drawing.Color.White;
+            this.AheadSpanLabel.Location = new System.Drawing.Point(135, 126);
+            this.AheadSpanLabel.Name = "AheadSpanLabel";
+            this.AheadSpanLabel.Size = new System.Drawing.Size(40, 18);
+            this.AheadSpanLabel.TabIndex = 40;
+            this.AheadSpanLabel.Text = "hour";
             // 
             // AheadLaterCaptionLabel
             // 
@@ -1422,11 +1422,11 @@ namespace RadarDownloadCS
         private System.Windows.Forms.CheckBox ConfigUnlimitedTimeCheck;
         private System.Windows.Forms.Label BackCaptionLabel;
         private System.Windows.Forms.NumericUpDown BackSpanBox;
-        private System.Windows.Forms.Label SpanLabel1;
+        private System.Windows.Forms.Label BackSpanLabel;
         private System.Windows.Forms.Label BackAgoCaptionLabel;
         private System.Windows.Forms.Label AheadCaptionLabel;
         private System.Windows.Forms.NumericUpDown AheadSpanBox;
-        private System.Windows.Forms.Label SpanLabel2;
+        private System.Windows.Forms.Label AheadSpanLabel;
         private System.Windows.Forms.Label AheadLaterCaptionLabel;
         private System.Windows.Forms.Label ConfigStateCaptionLabel;
         private System.Windows.Forms.ComboBox ConfigStateBox;

@@ -7,7 +7,7 @@ namespace RadarDownloadCS
 {
     public partial class rdHomeForm : System.Windows.Forms.Form
     {
-        #region " Event Handlers "
+        #region Event Handlers
 
         private void CancelEditsButton_Click(object sender, System.EventArgs e)
         {
@@ -22,33 +22,34 @@ namespace RadarDownloadCS
         private void ApplyEditsButton_Click(object sender, System.EventArgs e)
         {
             // Processes the [Apply_Edits] button for the editing event form.
-            int Pnt;
+            int itemNumber;
             string BandSite;
             int Idx;
 
-            // Gets the point variable of the item that's being edited.
-            Pnt = (RadarDownloadList.PageNumber - 1) * 9 + (RadarDownloadList.SelectedBand - 1);
+            // Gets the list index of the item that's being edited.
+            itemNumber = (RadarDownloadList.PageNumber - 1) * 9 + (RadarDownloadList.SelectedBand - 1);
 
             // Sets the time limits to unlimited time.
             if (EditUnlimitedTimeCheck.Checked == true)
             {
-                // Stop is text, with "--" marking an unlimited window. Pnt counts nine products
-                // per page and takes a 1-based band, so page 2, band 3 gives (2-1)*9+(3-1) = 11.
-                RadarDownloadList.Products[Pnt].Stop = "--";
+                // Stop is text, with "--" marking an unlimited window. itemNumber counts nine
+                // products per page and takes a 1-based band, so page 2, band 3 gives
+                // (2-1)*9+(3-1) = 11.
+                RadarDownloadList.Products[itemNumber].Stop = "--";
             }
             else
             {
-                RadarDownloadList.Products[Pnt].Stop = EditStopTimeDateBox.Value.ToString("MM/dd/yyyy") + " " + EditStopTimeBox.Text;
+                RadarDownloadList.Products[itemNumber].Stop = EditStopTimeDateBox.Value.ToString("MM/dd/yyyy") + " " + EditStopTimeBox.Text;
             }
             // Start is a DateTime, so the joined date and time text is parsed here.
             // Convert.ToDateTime throws FormatException if it does not parse, and by then Stop has
             // already been set.
-            RadarDownloadList.Products[Pnt].Start = Convert.ToDateTime(EditStartTimeDateBox.Value.ToString("MM/dd/yyyy") + " " + EditStartTimeBox.Text);
+            RadarDownloadList.Products[itemNumber].Start = Convert.ToDateTime(EditStartTimeDateBox.Value.ToString("MM/dd/yyyy") + " " + EditStartTimeBox.Text);
 
             // If the [Apply_to_All] checkbox is checked, set all other products from the same site to the same time.
             if (ApplyToAllCheck.Checked == true)
             {
-                BandSite = RadarDownloadList.Products[Pnt].Site;
+                BandSite = RadarDownloadList.Products[itemNumber].Site;
                 // The loop also matches the edited product itself, which gets the same values
                 // again.
                 for (Idx = 0; Idx < RadarDownloadList.Products.Count; Idx++)

@@ -41,9 +41,9 @@ namespace RadarDownloadCS.Tests
                 Assert.True(Get<CheckBox>(f, "ConfigUnlimitedTimeCheck").Checked);
                 Assert.False(Get<CheckBox>(f, "ConfigTimeRangeCheck").Checked);
                 Assert.Equal(4, (int)Get<NumericUpDown>(f, "BackSpanBox").Value);
-                Assert.Equal("hours", Get<Label>(f, "SpanLabel1").Text);
+                Assert.Equal("hours", Get<Label>(f, "BackSpanLabel").Text);
                 Assert.Equal(1, (int)Get<NumericUpDown>(f, "AheadSpanBox").Value);
-                Assert.Equal("hour", Get<Label>(f, "SpanLabel2").Text);
+                Assert.Equal("hour", Get<Label>(f, "AheadSpanLabel").Text);
                 Assert.Equal("Texas", Get<ComboBox>(f, "ConfigStateBox").Text);
                 Assert.Equal("Houston (KHGX)", Get<ComboBox>(f, "ConfigSiteBox").Text);
                 Assert.True(Get<SLProductBox>(f, "ConfigurationProductBox").Products.Misc1[3].Download);
