@@ -13,7 +13,7 @@ namespace RadarDownloadCS
     public partial class rdHomeForm : System.Windows.Forms.Form
 	{
         private Class_RadarDownload RadarDownload;
-        private int idx, idx2;
+        private int idx, fileCount;
         private DateTime downloadStartTime, downloadNextTime;
         private DataType ActiveDownloadType;
 
@@ -373,7 +373,7 @@ namespace RadarDownloadCS
             // against it, and they see it because DownloadFiles calls DoEvents, which lets this
             // click run mid-download.
             idx = 9999999;
-            idx2 = 9999999;
+            fileCount = 9999999;
 
             this.StartButton.Enabled = true;
             this.StopButton.Enabled = true;
@@ -388,7 +388,7 @@ namespace RadarDownloadCS
         public void DownloadFiles()
         {
             idx = 0;
-            idx2 = 0;
+            fileCount = 0;
             string remoteURL = "";
             string radarSite = "";
             string fPath = this.RadarDownload.Configuration.baseDir;
@@ -401,7 +401,7 @@ namespace RadarDownloadCS
             double divider = 0;
             double sz = 0;
             string serverReadFile = "";
-            string[] reftn = { " " };
+            string[] space = { " " };
             System.Net.WebClient client;
             System.Net.WebClient client2;
             System.IO.StreamReader file = null;
@@ -414,7 +414,7 @@ namespace RadarDownloadCS
             System.IO.FileInfo fInfo;
 
             //Split text array
-            string[] split3 = { "<" };
+            string[] separator = { "<" };
 
             TrayIcon.Text = "Downloading...";
             errorCnt = 0;
@@ -511,19 +511,17 @@ namespace RadarDownloadCS
                         // Read the file list from the local path
                         file = new System.IO.StreamReader(this.RadarDownload.Configuration.baseDir + serverReadFile);
 
-                        // idx2 counts the files queued for this item. The download loop uses it as
-                        // its upper bound.
-                        idx2 = 0;
-                        int sCnt = -1;
+                        // fileCount counts the files queued for this item. The download loop uses it
+                        // as its upper bound.
+                        fileCount = 0;
                         while (file.EndOfStream == false)
                         {
                             if (this.RadarDownloadList.Products[idx].DownloadServer == Convert.ToInt32(DataType.NWS_Server))
                             {
                                 // for each line in the file
-                                sCnt++;
-                                split3[0] = "<";
+                                separator[0] = "<";
                                 currentLine = file.ReadLine();
-                                lineParts = currentLine.Split(split3, StringSplitOptions.None);
+                                lineParts = currentLine.Split(separator, StringSplitOptions.None);
                                 // Each line is split on "<". Only anchors whose third part starts
                                 // with a link to an "sn.0" file count as data files. Other lines,
                                 // such as headers or parent links, are ignored.
@@ -567,7 +565,7 @@ namespace RadarDownloadCS
                                                 // are used as the remote file name relative to
                                                 // remoteURL.
                                                 this.RadarDownloadList.Products[idx].AddItemToDownloadList(true, localFile, lineParts[2].Substring(17, 7).Trim(), "Queued");
-                                                idx2++;
+                                                fileCount++;
                                             } // If Not System.IO.File.Exists
                                         } // Compare stop
                                     } // Compare start
@@ -575,29 +573,28 @@ namespace RadarDownloadCS
                             } // If Products[idx].DownloadServer = NWS_Server
                             else if (this.RadarDownloadList.Products[idx].DownloadServer == Convert.ToInt32(DataType.IEM_Level2))
                             {
-                                sCnt++;
                                 LineData = file.ReadLine();
                                 // Lines of 10 characters or fewer are skipped. They are too short
                                 // for the date positions read below.
                                 if (LineData.Length > 10)
                                 {
-                                    lineParts = LineData.Split(reftn, StringSplitOptions.None);
+                                    lineParts = LineData.Split(space, StringSplitOptions.None);
                                     start = this.RadarDownloadList.Products[idx].Start.ToString("MM/dd/yyyy HH:mm");
                                     stop = this.RadarDownloadList.Products[idx].Stop;
                                     // Rebuilds a parseable time from fixed positions in the second
                                     // space-separated field. Characters 5-8 are the year, 9-10 the
                                     // month, 11-12 the day, 14-15 the hour and 16-17 the minute.
                                     // The result is "MM/dd/yyyy HH:mm".
-                                    string tDate0 = lineParts[1].Substring(9, 2) + "/" + lineParts[1].Substring(11, 2) + "/" + lineParts[1].Substring(5, 4) + " " + lineParts[1].Substring(14, 2) + ":" + lineParts[1].Substring(16, 2);
+                                    string listedTime = lineParts[1].Substring(9, 2) + "/" + lineParts[1].Substring(11, 2) + "/" + lineParts[1].Substring(5, 4) + " " + lineParts[1].Substring(14, 2) + ":" + lineParts[1].Substring(16, 2);
                                     if (stop == "--")
                                     {
                                         stop = "12/31/2999 23:59";
                                     }
-                                    if (DateTime.Compare(Convert.ToDateTime(start), Convert.ToDateTime(tDate0)) <= 0)
+                                    if (DateTime.Compare(Convert.ToDateTime(start), Convert.ToDateTime(listedTime)) <= 0)
                                     {
-                                        if (DateTime.Compare(Convert.ToDateTime(stop), Convert.ToDateTime(tDate0)) >= 0)
+                                        if (DateTime.Compare(Convert.ToDateTime(stop), Convert.ToDateTime(listedTime)) >= 0)
                                         {
-                                            localFile = this.RadarDownload.Configuration.baseDir + Convert.ToDateTime(tDate0).ToString("yyyyMMddHHmm") + "." + this.RadarDownloadList.Products[idx].Site.ToLower();
+                                            localFile = this.RadarDownload.Configuration.baseDir + Convert.ToDateTime(listedTime).ToString("yyyyMMddHHmm") + "." + this.RadarDownloadList.Products[idx].Site.ToLower();
 
                                             // remove drive letters and directory paths
                                             fName = localFile;
@@ -612,7 +609,7 @@ namespace RadarDownloadCS
                                                 // For IEM, the whole second field is the remote file
                                                 // name.
                                                 this.RadarDownloadList.Products[idx].AddItemToDownloadList(true, localFile, lineParts[1].Trim(), "Queued");
-                                                idx2++;
+                                                fileCount++;
                                             } // If Not System.IO.File.Exists
                                         } // Compare stop
                                     } // Compare start
@@ -633,11 +630,12 @@ namespace RadarDownloadCS
                         // for each file in the list of files within the current product list
                         localFile = "";
                         fName = "";
-                        for (k = 0; k < idx2; k++)
+                        for (k = 0; k < fileCount; k++)
                         {
-                            // Leaves the file loop when Stop has set both indexes to the sentinel.
-                            if (idx == 9999999 && idx2 == 9999999) break;
-                            this.TrayIcon.Text = "Downloading files - " + this.RadarDownloadList.Products[idx].Site + "\nCurrent:  " + (Convert.ToDouble(k + 1) / Convert.ToDouble(idx2) * 100d).ToString("##0.0") + "%\nOverall:  " + (Convert.ToDouble(idx + 1) / Convert.ToDouble(this.RadarDownloadList.Products.Count) * 100d).ToString("##0.0") + "%";
+                            // Leaves the file loop when Stop has set the index and the count to the
+                            // sentinel.
+                            if (idx == 9999999 && fileCount == 9999999) break;
+                            this.TrayIcon.Text = "Downloading files - " + this.RadarDownloadList.Products[idx].Site + "\nCurrent:  " + (Convert.ToDouble(k + 1) / Convert.ToDouble(fileCount) * 100d).ToString("##0.0") + "%\nOverall:  " + (Convert.ToDouble(idx + 1) / Convert.ToDouble(this.RadarDownloadList.Products.Count) * 100d).ToString("##0.0") + "%";
                             // divider is the number of files handled so far, counting this one. It
                             // turns the running total into an average size per file.
                             divider = Convert.ToDouble(k) + 1;
@@ -648,8 +646,8 @@ namespace RadarDownloadCS
                                 {
                                     // remove drive letters and directory paths
                                     localFile = this.RadarDownloadList.Products[idx].FilesToDownload[k].LocalFilename;
-                                    split3[0] = "\\";
-                                    tempArr = localFile.Split(split3, StringSplitOptions.None);
+                                    separator[0] = "\\";
+                                    tempArr = localFile.Split(separator, StringSplitOptions.None);
 									localFile = tempArr[tempArr.Count() - 1];
                                     localFile = localFile.Substring(0, 12);
 
@@ -681,7 +679,7 @@ namespace RadarDownloadCS
                                     this.RadarDownload.ErrorLog.WriteErrorMessage(ex.Message + "\n" + ex.StackTrace);
                                 } // Try
                             } // if FilesToDownload[k].Download = True
-                        } // For k = 0 To idx2 - 1
+                        } // For k = 0 To fileCount - 1
                         Application.DoEvents();
                     }
                     catch (Exception ex)
@@ -701,7 +699,7 @@ namespace RadarDownloadCS
                             this.RadarDownload.ErrorLog.WriteErrorMessage("Too many errors.  Aborted Download");
                             idx += 1;
                             errorCnt = 0;
-                            if (idx == 9999999 && idx2 == 9999999) break;
+                            if (idx == 9999999 && fileCount == 9999999) break;
                             this.RadarDownloadList.UpdateDownloadingItem(idx, false, "Error!", "0.0%", 0, "0 / " + this.RadarDownloadList.Products[idx].FilesToDownload.Count + " - (" + GetSizeString(0) + " / " + GetSizeString(0) + ")");
                             continue;
                         }
@@ -714,7 +712,7 @@ namespace RadarDownloadCS
 
                 // Checked again after the item, so a stop during its downloads ends the run before
                 // it is marked complete.
-                if (idx == 9999999 && idx2 == 9999999) break;
+                if (idx == 9999999 && fileCount == 9999999) break;
                 this.RadarDownloadList.UpdateDownloadingItem(idx, false, "Complete!", "100.0%", 100, this.RadarDownloadList.Products[idx].FilesToDownload.Count + " / " + this.RadarDownloadList.Products[idx].FilesToDownload.Count + " - (" + GetSizeString(sz) + " / " + GetSizeString(downloaded) + ")");
             }
             this.TrayIcon.Text = "Ready.";
