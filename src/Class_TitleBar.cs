@@ -51,7 +51,7 @@ namespace RadarDownloadCS
         {
             // Only the hit-test message is answered; any other message leaves m untouched, so the
             // caller must still pass it to base.WndProc.
-            if (m.Msg == Convert.ToInt32(WM_NCHITTEST))
+            if (m.Msg == WM_NCHITTEST)
             {
                 // LParam packs the pointer's screen coordinates, x low and y high; Point(int)
                 // splits them, so ToInt32 must keep all 32 bits.
@@ -60,14 +60,14 @@ namespace RadarDownloadCS
                 // capRect is in client coordinates, which is why the point is converted first.
                 if (capRect.Contains(clientPoint))
                 {
-                    m.Result = new IntPtr(Convert.ToInt32(HitTestResult.HTCAPTION));
+                    m.Result = new IntPtr((int)HitTestResult.HTCAPTION);
                     return;
                 }
                 else
                 {
                     // Every point outside capRect becomes client area, so resize borders never
                     // take effect here.
-                    m.Result = new IntPtr(Convert.ToInt32(HitTestResult.HTCLIENT));
+                    m.Result = new IntPtr((int)HitTestResult.HTCLIENT);
                     return;
                 }
             }

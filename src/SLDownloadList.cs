@@ -1274,7 +1274,7 @@ namespace RadarDownloadCS
       // Rounds up so a partly filled last page still counts. For example, 19 items give 3 pages, 9
       // give 1, and 0 give 0. This reads Count, so the list must be non-null whenever it is
       // called.
-      return Convert.ToInt32(Math.Ceiling(Convert.ToDouble(IndividualProductsList.Count) / 9.0));
+      return Convert.ToInt32(Math.Ceiling(IndividualProductsList.Count / 9.0));
     }
     /// <summary>
     /// Click nav bar next button

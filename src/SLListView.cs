@@ -651,7 +651,7 @@ namespace RadarDownloadCS
         {
             // The division is done in double so the ceiling counts a partial last page. For
             // example, 19 products give 3 pages and 0 products give 0.
-            return Convert.ToInt32(Math.Ceiling((Double)m_Products.Count / (double)9));
+            return Convert.ToInt32(Math.Ceiling(m_Products.Count / 9.0));
         }
 
         /// <summary>

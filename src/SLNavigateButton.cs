@@ -631,18 +631,18 @@ namespace RadarDownloadCS
                     // Width / 2 is integer division before conversion, so for Width 112 the left
                     // band runs from -0.1 to 54.9 and the right band starts at 54.9. A width of
                     // 113 gets the same split as 112.
-                    e.Graphics.FillRectangle(new System.Drawing.Drawing2D.LinearGradientBrush(new RectangleF(-0.1f, 0, Convert.ToSingle(this.Width / 2) - 1, this.Height - 1), gradient1Color, gradient2Color, LinearGradientMode.Horizontal), new RectangleF(-0.1f, 0, Convert.ToSingle(this.Width / 2) - 1, this.Height - 1));
-                    e.Graphics.FillRectangle(new System.Drawing.Drawing2D.LinearGradientBrush(new RectangleF(Convert.ToSingle(this.Width / 2) - 1.1f, 0, this.Width - Convert.ToSingle(this.Width / 2) + 0.1f, this.Height - 1), gradient2Color, gradient1Color, LinearGradientMode.Horizontal), new RectangleF(Convert.ToSingle(this.Width / 2) - 1.1f, 0, this.Width - Convert.ToSingle(this.Width / 2) + 0.1f, this.Height - 1));
+                    e.Graphics.FillRectangle(new System.Drawing.Drawing2D.LinearGradientBrush(new RectangleF(-0.1f, 0, this.Width / 2 - 1, this.Height - 1), gradient1Color, gradient2Color, LinearGradientMode.Horizontal), new RectangleF(-0.1f, 0, this.Width / 2 - 1, this.Height - 1));
+                    e.Graphics.FillRectangle(new System.Drawing.Drawing2D.LinearGradientBrush(new RectangleF(this.Width / 2 - 1.1f, 0, this.Width - this.Width / 2 + 0.1f, this.Height - 1), gradient2Color, gradient1Color, LinearGradientMode.Horizontal), new RectangleF(this.Width / 2 - 1.1f, 0, this.Width - this.Width / 2 + 0.1f, this.Height - 1));
                 }
                 else if (m_ButtonBack == BackStyle.Gradient_Vertical_Middle)
                 {
-                    e.Graphics.FillRectangle(new System.Drawing.Drawing2D.LinearGradientBrush(new RectangleF(0, -0.1f, this.Width - 1, Convert.ToSingle(this.Height / 2) - 1), gradient1Color, gradient2Color, LinearGradientMode.Vertical), new RectangleF(0, -0.1f, this.Width - 1, Convert.ToSingle(this.Height / 2) - 1));
-                    e.Graphics.FillRectangle(new System.Drawing.Drawing2D.LinearGradientBrush(new RectangleF(0, Convert.ToSingle(this.Height / 2) - 1.1f, this.Width - 1, Convert.ToSingle(this.Height / 2) - 1), gradient2Color, gradient1Color, LinearGradientMode.Vertical), new RectangleF(0, Convert.ToSingle(this.Height / 2) - 1.1f, this.Width - 1, Convert.ToSingle(this.Height / 2) - 1));
+                    e.Graphics.FillRectangle(new System.Drawing.Drawing2D.LinearGradientBrush(new RectangleF(0, -0.1f, this.Width - 1, this.Height / 2 - 1), gradient1Color, gradient2Color, LinearGradientMode.Vertical), new RectangleF(0, -0.1f, this.Width - 1, this.Height / 2 - 1));
+                    e.Graphics.FillRectangle(new System.Drawing.Drawing2D.LinearGradientBrush(new RectangleF(0, this.Height / 2 - 1.1f, this.Width - 1, this.Height / 2 - 1), gradient2Color, gradient1Color, LinearGradientMode.Vertical), new RectangleF(0, this.Height / 2 - 1.1f, this.Width - 1, this.Height / 2 - 1));
                 }
 
                 // The pen is centred on the edge, so border widths above 1 lose part of their
                 // thickness outside the client area.
-                e.Graphics.DrawRectangle(new Pen(borderColor, Convert.ToSingle(borderWidth)), new Rectangle(0, 0, this.Width - 1, this.Height - 1));
+                e.Graphics.DrawRectangle(new Pen(borderColor, borderWidth), new Rectangle(0, 0, this.Width - 1, this.Height - 1));
 
 
                 
@@ -654,38 +654,38 @@ namespace RadarDownloadCS
                 if (m_ButtonBack == BackStyle.SolidColor)
                 {
                     e.Graphics.FillPath(new System.Drawing.SolidBrush(this.BackColor), roundRect);
-                    e.Graphics.DrawPath(new Pen(borderColor, Convert.ToSingle(borderWidth)), roundRect);
+                    e.Graphics.DrawPath(new Pen(borderColor, borderWidth), roundRect);
 
                 }
                 else if (m_ButtonBack == BackStyle.Gradient_Horizontal)
                 {
                     e.Graphics.FillPath(new System.Drawing.Drawing2D.LinearGradientBrush(new Rectangle(0, 0, this.Width - 1, this.Height - 1), gradient1Color, gradient2Color, LinearGradientMode.Horizontal), roundRect);
-                    e.Graphics.DrawPath(new Pen(borderColor, Convert.ToSingle(borderWidth)), roundRect);
+                    e.Graphics.DrawPath(new Pen(borderColor, borderWidth), roundRect);
                 }
                 else if (m_ButtonBack == BackStyle.Gradient_Vertical)
                 {
                     e.Graphics.FillPath(new System.Drawing.Drawing2D.LinearGradientBrush(new Rectangle(0, 0, this.Width - 1, this.Height - 1), gradient1Color, gradient2Color, LinearGradientMode.Vertical), roundRect);
-                    e.Graphics.DrawPath(new Pen(borderColor, Convert.ToSingle(borderWidth)), roundRect);
+                    e.Graphics.DrawPath(new Pen(borderColor, borderWidth), roundRect);
                 }
                 else if (m_ButtonBack == BackStyle.Gradient_Horizontal_Middle)
                 {
                     // The middle styles need Width / 2 - 1 (or Height / 2 - 1) to be positive, so
                     // the matching dimension must be at least 4. Otherwise the brush rectangle
                     // collapses to zero.
-                    e.Graphics.FillPath(new System.Drawing.Drawing2D.LinearGradientBrush(new RectangleF(-0.1f, 0, Convert.ToSingle(this.Width / 2) - 1, this.Height - 1), gradient1Color, gradient2Color, LinearGradientMode.Horizontal), roundRect);
+                    e.Graphics.FillPath(new System.Drawing.Drawing2D.LinearGradientBrush(new RectangleF(-0.1f, 0, this.Width / 2 - 1, this.Height - 1), gradient1Color, gradient2Color, LinearGradientMode.Horizontal), roundRect);
                     // The second band is clipped to its own half, so it leaves the first in place.
-                    e.Graphics.SetClip(new RectangleF(Convert.ToSingle(this.Width / 2) - 1.1f, 0, this.Width, this.Height));
-                    e.Graphics.FillPath(new System.Drawing.Drawing2D.LinearGradientBrush(new RectangleF(Convert.ToSingle(this.Width / 2) - 1.1f, 0, Convert.ToSingle(this.Width / 2) - 1, this.Height - 1), gradient2Color, gradient1Color, LinearGradientMode.Horizontal), roundRect);
+                    e.Graphics.SetClip(new RectangleF(this.Width / 2 - 1.1f, 0, this.Width, this.Height));
+                    e.Graphics.FillPath(new System.Drawing.Drawing2D.LinearGradientBrush(new RectangleF(this.Width / 2 - 1.1f, 0, this.Width / 2 - 1, this.Height - 1), gradient2Color, gradient1Color, LinearGradientMode.Horizontal), roundRect);
                     e.Graphics.ResetClip();
-                    e.Graphics.DrawPath(new Pen(borderColor, Convert.ToSingle(borderWidth)), roundRect);
+                    e.Graphics.DrawPath(new Pen(borderColor, borderWidth), roundRect);
                 }
                 else if (m_ButtonBack == BackStyle.Gradient_Vertical_Middle)
                 {
-                    e.Graphics.FillPath(new System.Drawing.Drawing2D.LinearGradientBrush(new RectangleF(0, -0.1f, this.Width - 1, Convert.ToSingle(this.Height / 2) - 1), gradient1Color, gradient2Color, LinearGradientMode.Vertical), roundRect);
-                    e.Graphics.SetClip(new RectangleF(0, Convert.ToSingle(this.Height / 2) - 1.1f, this.Width, this.Height));
-                    e.Graphics.FillPath(new System.Drawing.Drawing2D.LinearGradientBrush(new RectangleF(0, Convert.ToSingle(this.Height / 2) - 1.1f, this.Width - 1, Convert.ToSingle(this.Height / 2) - 1), gradient2Color, gradient1Color, LinearGradientMode.Vertical), roundRect);
+                    e.Graphics.FillPath(new System.Drawing.Drawing2D.LinearGradientBrush(new RectangleF(0, -0.1f, this.Width - 1, this.Height / 2 - 1), gradient1Color, gradient2Color, LinearGradientMode.Vertical), roundRect);
+                    e.Graphics.SetClip(new RectangleF(0, this.Height / 2 - 1.1f, this.Width, this.Height));
+                    e.Graphics.FillPath(new System.Drawing.Drawing2D.LinearGradientBrush(new RectangleF(0, this.Height / 2 - 1.1f, this.Width - 1, this.Height / 2 - 1), gradient2Color, gradient1Color, LinearGradientMode.Vertical), roundRect);
                     e.Graphics.ResetClip();
-                    e.Graphics.DrawPath(new Pen(borderColor, Convert.ToSingle(borderWidth)), roundRect);
+                    e.Graphics.DrawPath(new Pen(borderColor, borderWidth), roundRect);
                 }
             }
                 #endregion

@@ -204,7 +204,7 @@ namespace RadarDownloadCS
 			e.Graphics.FillRectangle(new SolidBrush(Color.Transparent), new Rectangle(0, 0, this.Width - 1, this.Height - 1));
 
 			// Determine the width to paint the covering
-			double coverWidth = Convert.ToDouble(this.Width) * (Convert.ToDouble(m_ProgressValue) / 100.0);
+			double coverWidth = this.Width * (m_ProgressValue / 100.0);
 			// Rounds up, so any progress above zero fills at least one pixel. Example: Width 150,
 			// ProgressValue 33 gives 49.5, which becomes 50. ProgressValue is not clamped to 0-100
 			// here.

@@ -73,7 +73,7 @@ namespace RadarDownloadCS
             // Draw the center with a nice gradient gray background
 
             oBitmap = new Bitmap(ClientSize.Width, ClientSize.Height);
-            g = Graphics.FromImage((Image)oBitmap);
+            g = Graphics.FromImage(oBitmap);
             sf = new StringFormat();
             sf.LineAlignment = StringAlignment.Center;
             sf.Alignment = StringAlignment.Center;
@@ -82,8 +82,8 @@ namespace RadarDownloadCS
             g.FillRectangle(new System.Drawing.Drawing2D.LinearGradientBrush(new Rectangle(0, 32, this.ClientSize.Width, this.ClientSize.Height), System.Drawing.Color.White, System.Drawing.Color.LightGray, System.Drawing.Drawing2D.LinearGradientMode.Vertical), new Rectangle(0, 32, this.ClientSize.Width, this.ClientSize.Height));
             // The half-width uses integer division. For a width of 387 each half is 193, so the
             // right gradient ends at 386, where the outer frame line is drawn.
-            g.FillRectangle(new System.Drawing.Drawing2D.LinearGradientBrush(new RectangleF(-0.1f, 0, (float)(oBitmap.Width / 2), 32), System.Drawing.Color.FromArgb(64, 64, 64), System.Drawing.Color.FromArgb(192, 192, 192), System.Drawing.Drawing2D.LinearGradientMode.Horizontal), new RectangleF(0, 0, (float)(oBitmap.Width / 2), 32));
-            g.FillRectangle(new System.Drawing.Drawing2D.LinearGradientBrush(new RectangleF((float)(oBitmap.Width / 2) - 0.1f, 0, (float)(oBitmap.Width / 2), 32), System.Drawing.Color.FromArgb(192, 192, 192), System.Drawing.Color.FromArgb(64, 64, 64), System.Drawing.Drawing2D.LinearGradientMode.Horizontal), new RectangleF((float)(oBitmap.Width / 2), 0, (float)(oBitmap.Width / 2), 32));
+            g.FillRectangle(new System.Drawing.Drawing2D.LinearGradientBrush(new RectangleF(-0.1f, 0, oBitmap.Width / 2, 32), System.Drawing.Color.FromArgb(64, 64, 64), System.Drawing.Color.FromArgb(192, 192, 192), System.Drawing.Drawing2D.LinearGradientMode.Horizontal), new RectangleF(0, 0, oBitmap.Width / 2, 32));
+            g.FillRectangle(new System.Drawing.Drawing2D.LinearGradientBrush(new RectangleF(oBitmap.Width / 2 - 0.1f, 0, oBitmap.Width / 2, 32), System.Drawing.Color.FromArgb(192, 192, 192), System.Drawing.Color.FromArgb(64, 64, 64), System.Drawing.Drawing2D.LinearGradientMode.Horizontal), new RectangleF(oBitmap.Width / 2, 0, oBitmap.Width / 2, 32));
 
             g.DrawRectangle(new System.Drawing.Pen(System.Drawing.Color.White), new Rectangle(1, 1, this.ClientSize.Width - 3, 30));
 
@@ -111,7 +111,7 @@ namespace RadarDownloadCS
             this.BackgroundImageLayout = ImageLayout.None;
             // A copy is assigned because oBitmap is disposed just below. The form must not keep a
             // disposed image.
-            this.BackgroundImage = (Image)(new Bitmap((Image)oBitmap));
+            this.BackgroundImage = new Bitmap(oBitmap);
             g.Dispose();
             oBitmap.Dispose();
         }

@@ -84,35 +84,35 @@ namespace RadarDownloadCS
                 for (i = 0; i < ProductsSelectionBox.Products.BaseReflectivity.Count; i++)
                 {
                     // The location is recomputed inline here. It equals radarLocation.
-                    if (ProductsSelectionBox.Products.BaseReflectivity[i].Download == true) AddItemToDownloadList(radarSite, sites[0].Substring(0, sites[0].Length - 1), ProductsSelectionBox.Products.BaseReflectivity[i].Description, Convert.ToInt32(ActiveDownloadType));
+                    if (ProductsSelectionBox.Products.BaseReflectivity[i].Download == true) AddItemToDownloadList(radarSite, sites[0].Substring(0, sites[0].Length - 1), ProductsSelectionBox.Products.BaseReflectivity[i].Description, (int)ActiveDownloadType);
                 }
                 for (i = 0; i < ProductsSelectionBox.Products.BaseReflectivityLongRange.Count; i++)
                 {
-                    if (ProductsSelectionBox.Products.BaseReflectivityLongRange[i].Download == true) AddItemToDownloadList(radarSite, sites[0].Substring(0, sites[0].Length - 1), ProductsSelectionBox.Products.BaseReflectivityLongRange[i].Description, Convert.ToInt32(ActiveDownloadType));
+                    if (ProductsSelectionBox.Products.BaseReflectivityLongRange[i].Download == true) AddItemToDownloadList(radarSite, sites[0].Substring(0, sites[0].Length - 1), ProductsSelectionBox.Products.BaseReflectivityLongRange[i].Description, (int)ActiveDownloadType);
                 }
                 for (i = 0; i < ProductsSelectionBox.Products.HiResBaseReflectivity.Count; i++)
                 {
-                    if (ProductsSelectionBox.Products.HiResBaseReflectivity[i].Download == true) AddItemToDownloadList(radarSite, sites[0].Substring(0, sites[0].Length - 1), ProductsSelectionBox.Products.HiResBaseReflectivity[i].Description, Convert.ToInt32(ActiveDownloadType));
+                    if (ProductsSelectionBox.Products.HiResBaseReflectivity[i].Download == true) AddItemToDownloadList(radarSite, sites[0].Substring(0, sites[0].Length - 1), ProductsSelectionBox.Products.HiResBaseReflectivity[i].Description, (int)ActiveDownloadType);
                 }
                 for (i = 0; i < ProductsSelectionBox.Products.BaseVelocity.Count; i++)
                 {
-                    if (ProductsSelectionBox.Products.BaseVelocity[i].Download == true) AddItemToDownloadList(radarSite, sites[0].Substring(0, sites[0].Length - 1), ProductsSelectionBox.Products.BaseVelocity[i].Description, Convert.ToInt32(ActiveDownloadType));
+                    if (ProductsSelectionBox.Products.BaseVelocity[i].Download == true) AddItemToDownloadList(radarSite, sites[0].Substring(0, sites[0].Length - 1), ProductsSelectionBox.Products.BaseVelocity[i].Description, (int)ActiveDownloadType);
                 }
                 for (i = 0; i < ProductsSelectionBox.Products.HiResBaseVelocity.Count; i++)
                 {
-                    if (ProductsSelectionBox.Products.HiResBaseVelocity[i].Download == true) AddItemToDownloadList(radarSite, sites[0].Substring(0, sites[0].Length - 1), ProductsSelectionBox.Products.HiResBaseVelocity[i].Description, Convert.ToInt32(ActiveDownloadType));
+                    if (ProductsSelectionBox.Products.HiResBaseVelocity[i].Download == true) AddItemToDownloadList(radarSite, sites[0].Substring(0, sites[0].Length - 1), ProductsSelectionBox.Products.HiResBaseVelocity[i].Description, (int)ActiveDownloadType);
                 }
                 for (i = 0; i < ProductsSelectionBox.Products.StormRelativeVelocity.Count; i++)
                 {
-                    if (ProductsSelectionBox.Products.StormRelativeVelocity[i].Download == true) AddItemToDownloadList(radarSite, sites[0].Substring(0, sites[0].Length - 1), ProductsSelectionBox.Products.StormRelativeVelocity[i].Description, Convert.ToInt32(ActiveDownloadType));
+                    if (ProductsSelectionBox.Products.StormRelativeVelocity[i].Download == true) AddItemToDownloadList(radarSite, sites[0].Substring(0, sites[0].Length - 1), ProductsSelectionBox.Products.StormRelativeVelocity[i].Description, (int)ActiveDownloadType);
                 }
                 for (i = 0; i < ProductsSelectionBox.Products.Misc1.Count; i++)
                 {
-                    if (ProductsSelectionBox.Products.Misc1[i].Download == true) AddItemToDownloadList(radarSite, sites[0].Substring(0, sites[0].Length - 1), ProductsSelectionBox.Products.Misc1[i].Description, Convert.ToInt32(ActiveDownloadType));
+                    if (ProductsSelectionBox.Products.Misc1[i].Download == true) AddItemToDownloadList(radarSite, sites[0].Substring(0, sites[0].Length - 1), ProductsSelectionBox.Products.Misc1[i].Description, (int)ActiveDownloadType);
                 }
                 for (i = 0; i < ProductsSelectionBox.Products.Misc2.Count; i++)
                 {
-                    if (ProductsSelectionBox.Products.Misc2[i].Download == true) AddItemToDownloadList(radarSite, sites[0].Substring(0, sites[0].Length - 1), ProductsSelectionBox.Products.Misc2[i].Description, Convert.ToInt32(ActiveDownloadType));
+                    if (ProductsSelectionBox.Products.Misc2[i].Download == true) AddItemToDownloadList(radarSite, sites[0].Substring(0, sites[0].Length - 1), ProductsSelectionBox.Products.Misc2[i].Description, (int)ActiveDownloadType);
                 }
             }
             else
@@ -134,7 +134,7 @@ namespace RadarDownloadCS
                 {
                     stop = StopDateBox.Value.ToString("MM/dd/yyyy") + " " + this.StopTimeBox.Value.ToString("HH:mm");
                 }
-                AddItemToDownloadList(true, radarSite, radarLocation, "Level 2", start, stop, Convert.ToInt32(ActiveDownloadType));
+                AddItemToDownloadList(true, radarSite, radarLocation, "Level 2", start, stop, (int)ActiveDownloadType);
             } // If All Products files to Download
 
             this.EditProductButton.Enabled = true;
@@ -427,13 +427,13 @@ namespace RadarDownloadCS
                 }
                 // NWS items read the listing page saved as cd.txt. IEM Level 2 items read
                 // dir.list. Any other server value keeps the previous item's name.
-                if (this.RadarDownloadList.Products[idx].DownloadServer == Convert.ToInt32(DataType.NWS_Server))
+                if (this.RadarDownloadList.Products[idx].DownloadServer == (int)DataType.NWS_Server)
                 {
                     serverReadFile = "cd.txt";
                 }
                 else
                 {
-                    if (this.RadarDownloadList.Products[idx].DownloadServer == Convert.ToInt32(DataType.IEM_Level2))
+                    if (this.RadarDownloadList.Products[idx].DownloadServer == (int)DataType.IEM_Level2)
                     {
                         serverReadFile = "dir.list";
                     }
@@ -484,7 +484,7 @@ namespace RadarDownloadCS
                     this.RadarDownloadList.Products[idx].ClearDownloadList();
 
                     // Get the URL to the remote directory
-                    remoteURL = this.RadarDownload.GetProductInformation.GetURL(this.RadarDownload.GetProductInformation.prodDir, radarSite, Convert.ToInt32(this.RadarDownloadList.Products[idx].DownloadServer));
+                    remoteURL = this.RadarDownload.GetProductInformation.GetURL(this.RadarDownload.GetProductInformation.prodDir, radarSite, this.RadarDownloadList.Products[idx].DownloadServer);
 
                     // Download the file that contains a list of files within the current remote directory
                     client = new System.Net.WebClient();
@@ -492,7 +492,7 @@ namespace RadarDownloadCS
                     {
                         // For NWS, remoteURL is itself the listing that gets downloaded. For IEM,
                         // the listing file name is appended to the directory URL.
-                        if (this.RadarDownloadList.Products[idx].DownloadServer == Convert.ToInt32(DataType.NWS_Server))
+                        if (this.RadarDownloadList.Products[idx].DownloadServer == (int)DataType.NWS_Server)
                         {
                             this.RadarDownload.ErrorLog.WriteErrorMessage(remoteURL);
                             client.DownloadFile(remoteURL, this.RadarDownload.Configuration.baseDir + serverReadFile);
@@ -516,7 +516,7 @@ namespace RadarDownloadCS
                         fileCount = 0;
                         while (file.EndOfStream == false)
                         {
-                            if (this.RadarDownloadList.Products[idx].DownloadServer == Convert.ToInt32(DataType.NWS_Server))
+                            if (this.RadarDownloadList.Products[idx].DownloadServer == (int)DataType.NWS_Server)
                             {
                                 // for each line in the file
                                 separator[0] = "<";
@@ -551,7 +551,7 @@ namespace RadarDownloadCS
                                             fName = localFile;
                                             // Only the bare file name is kept, so it can be placed
                                             // in the product folder instead of baseDir.
-                                            split = fName.Split("\\"[0]);
+                                            split = fName.Split('\\');
                                             fName = split[split.Count() - 1];
 
                                             // combine new local path and file name
@@ -571,7 +571,7 @@ namespace RadarDownloadCS
                                     } // Compare start
                                 }
                             } // If Products[idx].DownloadServer = NWS_Server
-                            else if (this.RadarDownloadList.Products[idx].DownloadServer == Convert.ToInt32(DataType.IEM_Level2))
+                            else if (this.RadarDownloadList.Products[idx].DownloadServer == (int)DataType.IEM_Level2)
                             {
                                 LineData = file.ReadLine();
                                 // Lines of 10 characters or fewer are skipped. They are too short
@@ -598,7 +598,7 @@ namespace RadarDownloadCS
 
                                             // remove drive letters and directory paths
                                             fName = localFile;
-                                            split = fName.Split("\\"[0]);
+                                            split = fName.Split('\\');
                                             fName = split[split.Count() - 1];
 
                                             // combine new local path and file name
@@ -638,7 +638,7 @@ namespace RadarDownloadCS
                             this.TrayIcon.Text = "Downloading files - " + this.RadarDownloadList.Products[idx].Site + "\nCurrent:  " + (Convert.ToDouble(k + 1) / Convert.ToDouble(fileCount) * 100d).ToString("##0.0") + "%\nOverall:  " + (Convert.ToDouble(idx + 1) / Convert.ToDouble(this.RadarDownloadList.Products.Count) * 100d).ToString("##0.0") + "%";
                             // divider is the number of files handled so far, counting this one. It
                             // turns the running total into an average size per file.
-                            divider = Convert.ToDouble(k) + 1;
+                            divider = k + 1;
                             if (this.RadarDownloadList.Products[idx].FilesToDownload[k].Download == true)
                             {
                                 client2 = new System.Net.WebClient();
@@ -658,7 +658,7 @@ namespace RadarDownloadCS
                                     errorCnt = 0;
 
                                     fInfo = new System.IO.FileInfo(this.RadarDownloadList.Products[idx].FilesToDownload[k].LocalFilename);
-                                    sz = sz + Convert.ToDouble(fInfo.Length);
+                                    sz = sz + fInfo.Length;
 
                                     // Average bytes per file so far. For example, 3 files totaling
                                     // 300 KB give 100 KB.
@@ -775,7 +775,7 @@ namespace RadarDownloadCS
             string fileTime = "";
             // Each pair of hex digits becomes one character. An 8-digit input therefore gives a
             // 4-character string, which must parse as an integer.
-            System.Text.StringBuilder builder = new System.Text.StringBuilder(Convert.ToInt32(TimeString.Length / 2));
+            System.Text.StringBuilder builder = new System.Text.StringBuilder(TimeString.Length / 2);
             for (i = 0; i <= TimeString.Length - 2; i += 2)
             {
                 builder.Append(Convert.ToChar(Convert.ToByte(TimeString.Substring(i, 2), 16)));
