@@ -463,7 +463,6 @@ namespace RadarDownloadCS
 
                     // Determine the productType and mainDir of the current product
                     this.RadarDownload.GetProductInformation.GetProductType(this.RadarDownloadList.Products[idx].Product);
-                    string dir = this.RadarDownload.GetProductInformation.dirName;
 
                     // Verify that the base directory for the current location exists
                     if (!System.IO.Directory.Exists(this.RadarDownload.Configuration.baseDir + radarSite))
